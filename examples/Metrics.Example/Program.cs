@@ -1,5 +1,5 @@
 // Builds a hardware report and a set of application properties, writes each to bytes, reads
-// the bytes back and prints what came through.
+// the bytes back and prints what came through, then each record as diagnostic JSON.
 using System;
 using Google.Hpe.Shared.V1;
 using Google.Play.Games.Metrics;
@@ -22,3 +22,6 @@ Console.WriteLine($"HwDetails: {reportBytes.Length} bytes, copy equals original:
 byte[] propertiesBytes = properties.ToByteArray();
 ApplicationProperties propertiesCopy = ApplicationProperties.Parser.ParseFrom(propertiesBytes);
 Console.WriteLine($"ApplicationProperties: {propertiesBytes.Length} bytes, copy equals original: {propertiesCopy.Equals(properties)}");
+
+Console.WriteLine(reportCopy);
+Console.WriteLine(propertiesCopy);

@@ -27,10 +27,9 @@ namespace Google.Protobuf
         void InternalWriteTo(ref WriteContext ctx);
     }
 
-    /// <summary>Creates messages of one type; the reflection info refers to it without its type.</summary>
+    /// <summary>A parser of any message type, as the reflection info names it.</summary>
     public abstract class MessageParser
     {
-        internal abstract IMessage CreateMessage();
     }
 
     /// <summary>Parses messages of type T from bytes.</summary>
@@ -44,8 +43,6 @@ namespace Google.Protobuf
         }
 
         internal T CreateTemplate() => factory();
-
-        internal override IMessage CreateMessage() => factory();
 
         /// <summary>Reads a whole message from <paramref name="data"/>.</summary>
         public T ParseFrom(byte[] data)

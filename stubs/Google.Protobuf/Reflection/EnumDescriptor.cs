@@ -20,9 +20,9 @@ namespace Google.Protobuf.Reflection
 
         public string FullName => ContainingType != null ? ContainingType.FullName + "." + Name : File.Qualify(Name);
 
-        public FileDescriptor File { get; }
+        internal FileDescriptor File { get; }
 
-        public MessageDescriptor ContainingType { get; }
+        internal MessageDescriptor ContainingType { get; }
 
         /// <summary>The generated enum; null where none is bound.</summary>
         public Type ClrType { get; internal set; }
@@ -30,7 +30,7 @@ namespace Google.Protobuf.Reflection
         public IList<EnumValueDescriptor> Values => values.AsReadOnly();
 
         /// <summary>The first value with <paramref name="number"/>, or null.</summary>
-        public EnumValueDescriptor FindValueByNumber(int number) => values.FirstOrDefault(v => v.Number == number);
+        internal EnumValueDescriptor FindValueByNumber(int number) => values.FirstOrDefault(v => v.Number == number);
 
         internal static EnumDescriptor Read(CodedInputStream input, FileDescriptor file, MessageDescriptor containingType)
         {

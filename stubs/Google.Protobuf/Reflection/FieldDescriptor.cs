@@ -31,19 +31,16 @@ namespace Google.Protobuf.Reflection
         public int FieldNumber { get; private set; }
 
         /// <summary>The name in JSON: lowerCamelCase of the field name unless the schema gives one.</summary>
-        public string JsonName { get; private set; }
+        internal string JsonName { get; private set; }
 
-        public MessageDescriptor ContainingType { get; }
+        internal MessageDescriptor ContainingType { get; }
 
-        public bool IsRepeated => label == LabelRepeated;
-
-        /// <summary>The field's message type, for a message field.</summary>
-        public MessageDescriptor MessageType { get; private set; }
+        internal bool IsRepeated => label == LabelRepeated;
 
         /// <summary>The field's enum type, for an enum field.</summary>
         public EnumDescriptor EnumType { get; private set; }
 
-        public OneofDescriptor ContainingOneof { get; private set; }
+        internal OneofDescriptor ContainingOneof { get; private set; }
 
         internal static FieldDescriptor Read(CodedInputStream input, MessageDescriptor containingType)
         {
@@ -109,9 +106,8 @@ namespace Google.Protobuf.Reflection
                 {
                     throw new ArgumentException($"{ContainingType.FullName}.{Name}: type {typeName} is not defined.");
                 }
-                MessageType = symbol as MessageDescriptor;
                 EnumType = symbol as EnumDescriptor;
-                if ((type == TypeMessage) != (MessageType != null))
+                if ((type == TypeEnum) != (EnumType != null))
                 {
                     throw new ArgumentException($"{ContainingType.FullName}.{Name}: {typeName} is of the wrong kind.");
                 }

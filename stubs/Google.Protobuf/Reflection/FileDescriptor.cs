@@ -16,17 +16,17 @@ namespace Google.Protobuf.Reflection
         {
         }
 
-        public string Name { get; private set; } = "";
+        internal string Name { get; private set; } = "";
 
         public string Package { get; private set; } = "";
 
         /// <summary>"proto2", "proto3" or "editions"; empty where the file does not say.</summary>
-        public string Syntax { get; private set; } = "";
+        internal string Syntax { get; private set; } = "";
 
         /// <summary>The edition number (1000 is 2023); 0 where the file does not say.</summary>
-        public int Edition { get; private set; }
+        internal int Edition { get; private set; }
 
-        public string CSharpNamespace { get; private set; } = "";
+        internal string CSharpNamespace { get; private set; } = "";
 
         public IList<FileDescriptor> Dependencies { get; private set; }
 

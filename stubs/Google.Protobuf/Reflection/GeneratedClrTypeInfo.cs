@@ -11,7 +11,6 @@ namespace Google.Protobuf.Reflection
             Type[] nestedEnums, object[] extensions, GeneratedClrTypeInfo[] nestedTypes)
         {
             ClrType = clrType;
-            Parser = parser;
             PropertyNames = propertyNames ?? Array.Empty<string>();
             OneofNames = oneofNames ?? Array.Empty<string>();
             NestedEnums = nestedEnums ?? Array.Empty<Type>();
@@ -25,8 +24,6 @@ namespace Google.Protobuf.Reflection
         }
 
         internal Type ClrType { get; }
-
-        internal MessageParser Parser { get; }
 
         internal string[] PropertyNames { get; }
 

@@ -25,7 +25,7 @@ namespace Google.Protobuf.Reflection
 
         public FileDescriptor File { get; }
 
-        public MessageDescriptor ContainingType { get; }
+        internal MessageDescriptor ContainingType { get; }
 
         /// <summary>The generated class; null where no class stands behind the message.</summary>
         public Type ClrType { get; private set; }
@@ -33,13 +33,9 @@ namespace Google.Protobuf.Reflection
         /// <summary>The fields in the order the schema declares them.</summary>
         public IList<FieldDescriptor> Fields => fields.AsReadOnly();
 
-        public IList<OneofDescriptor> Oneofs => oneofs.AsReadOnly();
-
         public IList<MessageDescriptor> NestedTypes => nestedTypes.AsReadOnly();
 
         public IList<EnumDescriptor> EnumTypes => enumTypes.AsReadOnly();
-
-        public FieldDescriptor FindFieldByNumber(int number) => fields.FirstOrDefault(f => f.FieldNumber == number);
 
         internal static MessageDescriptor Read(CodedInputStream input, FileDescriptor file, MessageDescriptor containingType)
         {
@@ -61,7 +57,7 @@ namespace Google.Protobuf.Reflection
                         message.enumTypes.Add(EnumDescriptor.Read(input, file, message));
                         return true;
                     case 8:
-                        message.oneofs.Add(OneofDescriptor.Read(input, message));
+                        message.oneofs.Add(OneofDescriptor.Read(input));
                         return true;
                     default:
                         return false;
@@ -108,22 +104,15 @@ namespace Google.Protobuf.Reflection
     }
 
     /// <summary>A group of fields of which at most one is set.</summary>
-    public sealed class OneofDescriptor
+    internal sealed class OneofDescriptor
     {
         private System.Reflection.PropertyInfo caseProperty;
 
-        private OneofDescriptor(MessageDescriptor containingType)
+        internal string Name { get; private set; } = "";
+
+        internal static OneofDescriptor Read(CodedInputStream input)
         {
-            ContainingType = containingType;
-        }
-
-        public string Name { get; private set; } = "";
-
-        public MessageDescriptor ContainingType { get; }
-
-        internal static OneofDescriptor Read(CodedInputStream input, MessageDescriptor containingType)
-        {
-            var oneof = new OneofDescriptor(containingType);
+            var oneof = new OneofDescriptor();
             DescriptorReader.ReadNested(input, field =>
             {
                 if (field != 1)
