@@ -123,10 +123,6 @@ namespace Google.Protobuf
             int oldLimit = PushLimit(ReadLength());
             message.MergeFrom(this);
             CheckAtEnd();
-            if (!AtLimit)
-            {
-                throw new InvalidDataException("Nested message ended before its length.");
-            }
             PopLimit(oldLimit);
         }
 

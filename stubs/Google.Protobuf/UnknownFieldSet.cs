@@ -7,7 +7,10 @@ namespace Google.Protobuf
 {
     public sealed class UnknownFieldSet
     {
-        /// <summary>Each unknown field's bytes, tag included, in the order they were read.</summary>
+        /// <summary>
+        /// Each unknown field's bytes, tag included, in the order they were read; never changed once
+        /// stored, so sets may share them.
+        /// </summary>
         private readonly List<byte[]> fields = new List<byte[]>();
 
         /// <summary>Reads the field whose tag was just read into the set, creating the set if null.</summary>
@@ -26,7 +29,7 @@ namespace Google.Protobuf
                 return unknownFields;
             }
             unknownFields ??= new UnknownFieldSet();
-            unknownFields.fields.AddRange(other.fields.Select(f => (byte[]) f.Clone()));
+            unknownFields.fields.AddRange(other.fields);
             return unknownFields;
         }
 

@@ -20,7 +20,6 @@ namespace Google.Protobuf.Reflection
                     input.ReadRawField();
                 }
             }
-            input.CheckAtEnd();
         }
 
         /// <summary>Reads a length-delimited descriptor message nested in the current one.</summary>
