@@ -35,18 +35,22 @@ namespace Google.Protobuf
 
         internal void WriteRawByte(byte value)
         {
-            if (position == buffer.Length)
-            {
-                throw new InvalidOperationException("Wrote more bytes than the computed size.");
-            }
+            CheckRoom(1);
             buffer[position++] = value;
         }
 
         internal void WriteRawBytes(byte[] value)
         {
-            foreach (byte b in value)
+            CheckRoom(value.Length);
+            Array.Copy(value, 0, buffer, position, value.Length);
+            position += value.Length;
+        }
+
+        private void CheckRoom(int length)
+        {
+            if (length > buffer.Length - position)
             {
-                WriteRawByte(b);
+                throw new InvalidOperationException("Wrote more bytes than the computed size.");
             }
         }
 

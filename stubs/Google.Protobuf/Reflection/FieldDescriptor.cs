@@ -104,19 +104,19 @@ namespace Google.Protobuf.Reflection
             {
                 if (!typeName.StartsWith(".") || !symbols.TryGetValue(typeName.Substring(1), out object symbol))
                 {
-                    throw new ArgumentException($"{ContainingType.FullName}.{Name}: type {typeName} is not defined.");
+                    throw new ArgumentException($"{this}: type {typeName} is not defined.");
                 }
                 EnumType = symbol as EnumDescriptor;
                 if ((type == TypeEnum) != (EnumType != null))
                 {
-                    throw new ArgumentException($"{ContainingType.FullName}.{Name}: {typeName} is of the wrong kind.");
+                    throw new ArgumentException($"{this}: {typeName} is of the wrong kind.");
                 }
             }
             if (oneofIndex >= 0)
             {
                 if (oneofIndex >= oneofs.Count)
                 {
-                    throw new ArgumentException($"{ContainingType.FullName}.{Name}: no oneof {oneofIndex}.");
+                    throw new ArgumentException($"{this}: no oneof {oneofIndex}.");
                 }
                 ContainingOneof = oneofs[oneofIndex];
             }
