@@ -114,8 +114,8 @@ namespace Google {
           [global :: System.Diagnostics.DebuggerNonUserCodeAttribute, global :: System.CodeDom.Compiler.GeneratedCode("protoc", null)]
           public override int GetHashCode() {
             int hash = 1;
-            // Only set fields feed the hash, so two instances can be Equal while hashing
-            // differently when one has a default set explicitly and the other leaves it unset.
+            // Only set fields feed the hash; a default set explicitly hashes to 0, so two Equal
+            // instances still hash alike when the other leaves it unset.
             if (HasSource) hash ^= Source.GetHashCode();
             if (HasElapsedTimeMs) hash ^= ElapsedTimeMs.GetHashCode();
             if (_unknownFields != null) {

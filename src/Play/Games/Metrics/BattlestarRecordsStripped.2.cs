@@ -67,16 +67,15 @@ namespace Google.Play.Games.Metrics {
       if (ReferenceEquals(other, this)) {
         return true;
       }
-      // Compares through the getter, so an unset title equals an explicit empty title, yet
-      // GetHashCode below only mixes in set fields, which still keeps equal objects with equal
-      // hashes because the empty string is skipped only when unset.
+      // Compares through the getter, so an unset title equals an explicit empty title; GetHashCode
+      // below hashes the getter too, which keeps equal objects with equal hashes.
       if (WindowTitle != other.WindowTitle) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
     public override int GetHashCode() {
       int hash = 1;
-      if (HasWindowTitle) hash ^= WindowTitle.GetHashCode();
+      hash ^= WindowTitle.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }

@@ -201,8 +201,8 @@ namespace Google.Play.Games.Metrics {
       // allowed, only equal messages must hash alike.
       if (liveGamesState_ != null) hash ^= LiveGamesState.GetHashCode();
       if (vmSnapshotState_ != null) hash ^= VmSnapshotState.GetHashCode();
-      // Hashing only set fields while Equals compares getter values means an unset field and an
-      // explicit 0 can be equal yet hash differently.
+      // Hashing only set fields while Equals compares getter values still agrees, as an explicit 0
+      // hashes to 0 like an unset field.
       if (HasEmulatorRefreshRate) hash ^= EmulatorRefreshRate.GetHashCode();
       if (HasOnboardedAccounts) hash ^= OnboardedAccounts.GetHashCode();
       if (HasUpdatedInstallVariant) hash ^= UpdatedInstallVariant.GetHashCode();

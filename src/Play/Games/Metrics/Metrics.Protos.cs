@@ -579,11 +579,11 @@ namespace Google.Play.Games.Metrics {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public override int GetHashCode() {
           int hash = 1;
-          // Only present fields add to the hash.
+          // Only present numbers add to the hash (a default adds 0); strings add through the getter.
           if (HasNumCores) hash ^= NumCores.GetHashCode();
           if (HasNumLogicalProcessors) hash ^= NumLogicalProcessors.GetHashCode();
-          if (HasCpuManufacturer) hash ^= CpuManufacturer.GetHashCode();
-          if (HasCpuVersion) hash ^= CpuVersion.GetHashCode();
+          hash ^= CpuManufacturer.GetHashCode();
+          hash ^= CpuVersion.GetHashCode();
           if (_unknownFields != null) {
             hash ^= _unknownFields.GetHashCode();
           }
@@ -1101,16 +1101,16 @@ namespace Google.Play.Games.Metrics {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public override int GetHashCode() {
           int hash = 1;
-          if (HasGpuName) hash ^= GpuName.GetHashCode();
+          hash ^= GpuName.GetHashCode();
           if (HasGpuAdapterRamBytes) hash ^= GpuAdapterRamBytes.GetHashCode();
-          if (HasGpuDriverVersion) hash ^= GpuDriverVersion.GetHashCode();
+          hash ^= GpuDriverVersion.GetHashCode();
           if (HasGpuAdapterVramBytes) hash ^= GpuAdapterVramBytes.GetHashCode();
           if (HasSupportsVulkan) hash ^= SupportsVulkan.GetHashCode();
           if (HasGpuTier) hash ^= GpuTier.GetHashCode();
           if (HasPrimaryDriverCurrentness) hash ^= PrimaryDriverCurrentness.GetHashCode();
           if (HasSecondaryDriverCurrentness) hash ^= SecondaryDriverCurrentness.GetHashCode();
           if (HasDefaultDriverCurrentness) hash ^= DefaultDriverCurrentness.GetHashCode();
-          if (HasGpuManufacturer) hash ^= GpuManufacturer.GetHashCode();
+          hash ^= GpuManufacturer.GetHashCode();
           // The case is mixed into the hash as well, in line with Equals.
           hash ^= (int) gpuDriverCurrentnessCase_;
           if (_unknownFields != null) {
@@ -1493,7 +1493,7 @@ namespace Google.Play.Games.Metrics {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public override int GetHashCode() {
           int hash = 1;
-          if (HasModel) hash ^= Model.GetHashCode();
+          hash ^= Model.GetHashCode();
           if (HasInterfaceType) hash ^= InterfaceType.GetHashCode();
           if (HasDiskSizeBytes) hash ^= DiskSizeBytes.GetHashCode();
           if (HasMediaType) hash ^= MediaType.GetHashCode();
@@ -1754,7 +1754,7 @@ namespace Google.Play.Games.Metrics {
           int hash = 1;
           if (HasMemorySizeBytes) hash ^= MemorySizeBytes.GetHashCode();
           if (HasClockSpeed) hash ^= ClockSpeed.GetHashCode();
-          if (HasPartNum) hash ^= PartNum.GetHashCode();
+          hash ^= PartNum.GetHashCode();
           if (_unknownFields != null) {
             hash ^= _unknownFields.GetHashCode();
           }
@@ -2121,14 +2121,14 @@ namespace Google.Play.Games.Metrics {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public override int GetHashCode() {
           int hash = 1;
-          if (HasDeviceName) hash ^= DeviceName.GetHashCode();
-          if (HasManufacturer) hash ^= Manufacturer.GetHashCode();
-          if (HasAudioDeviceStatus) hash ^= AudioDeviceStatus.GetHashCode();
+          hash ^= DeviceName.GetHashCode();
+          hash ^= Manufacturer.GetHashCode();
+          hash ^= AudioDeviceStatus.GetHashCode();
           if (HasAudioDeviceStatusInfo) hash ^= AudioDeviceStatusInfo.GetHashCode();
           if (HasConfigManagerErrorCode) hash ^= ConfigManagerErrorCode.GetHashCode();
-          if (HasDriverName) hash ^= DriverName.GetHashCode();
-          if (HasDriverVersion) hash ^= DriverVersion.GetHashCode();
-          if (HasDriverProviderName) hash ^= DriverProviderName.GetHashCode();
+          hash ^= DriverName.GetHashCode();
+          hash ^= DriverVersion.GetHashCode();
+          hash ^= DriverProviderName.GetHashCode();
           if (_unknownFields != null) {
             hash ^= _unknownFields.GetHashCode();
           }
@@ -2407,8 +2407,8 @@ namespace Google.Play.Games.Metrics {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public override int GetHashCode() {
           int hash = 1;
-          if (HasManufacturer) hash ^= Manufacturer.GetHashCode();
-          if (HasProduct) hash ^= Product.GetHashCode();
+          hash ^= Manufacturer.GetHashCode();
+          hash ^= Product.GetHashCode();
           if (_unknownFields != null) {
             hash ^= _unknownFields.GetHashCode();
           }
@@ -2708,10 +2708,10 @@ namespace Google.Play.Games.Metrics {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public override int GetHashCode() {
           int hash = 1;
-          if (HasManufacturer) hash ^= Manufacturer.GetHashCode();
-          if (HasModel) hash ^= Model.GetHashCode();
+          hash ^= Manufacturer.GetHashCode();
+          hash ^= Model.GetHashCode();
           hash ^= biosVersion_.GetHashCode();
-          if (HasBiosManufacturer) hash ^= BiosManufacturer.GetHashCode();
+          hash ^= BiosManufacturer.GetHashCode();
           if (HasAutomaticManagedPageFile) hash ^= AutomaticManagedPageFile.GetHashCode();
           if (HasBiosType) hash ^= BiosType.GetHashCode();
           if (_unknownFields != null) {

@@ -122,7 +122,7 @@ namespace Google.Play.Games.Metrics {
         return true;
       }
       // Compares through the getters, so an unset field equals one set to an empty string, though
-      // the hash below and the serialised form differ.
+      // the serialised form differs; the hash below goes through the getters as well.
       if (RlzDeviceId != other.RlzDeviceId) return false;
       if (BrandCode != other.BrandCode) return false;
       return Equals(_unknownFields, other._unknownFields);
@@ -132,8 +132,8 @@ namespace Google.Play.Games.Metrics {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasRlzDeviceId) hash ^= RlzDeviceId.GetHashCode();
-      if (HasBrandCode) hash ^= BrandCode.GetHashCode();
+      hash ^= RlzDeviceId.GetHashCode();
+      hash ^= BrandCode.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }

@@ -203,8 +203,8 @@ namespace Google.Play.Games.Metrics {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
-      // Only present fields contribute, so an unset field and one set to 0 hash differently while
-      // Equals may call them equal; XOR also makes the result order-independent.
+      // Only present fields contribute; one set to 0 adds 0, so it hashes like an unset field, as
+      // Equals calls them equal. XOR also makes the result order-independent.
       if (HasCompletedTestExecutions) hash ^= CompletedTestExecutions.GetHashCode();
       if (HasTestsExecuted) hash ^= TestsExecuted.GetHashCode();
       if (HasUniquePackagesTested) hash ^= UniquePackagesTested.GetHashCode();
