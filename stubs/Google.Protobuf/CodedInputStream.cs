@@ -8,6 +8,7 @@ namespace Google.Protobuf
 {
     public sealed class CodedInputStream
     {
+        private static readonly UTF8Encoding StrictUtf8 = new UTF8Encoding(false, true);
         private readonly byte[] buffer;
         private int position;
         private int limit;
@@ -116,7 +117,18 @@ namespace Google.Protobuf
             limit = oldLimit;
         }
 
-        internal string ReadString() => Encoding.UTF8.GetString(ReadRawBytes(ReadLength()));
+        /// <summary>Reads a length-prefixed UTF-8 string; invalid UTF-8 is refused, not replaced.</summary>
+        internal string ReadString()
+        {
+            try
+            {
+                return StrictUtf8.GetString(ReadRawBytes(ReadLength()));
+            }
+            catch (DecoderFallbackException e)
+            {
+                throw new InvalidDataException("String field is not valid UTF-8.", e);
+            }
+        }
 
         internal void ReadMessage(IMessage message)
         {

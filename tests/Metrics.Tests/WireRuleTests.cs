@@ -22,6 +22,8 @@ namespace Metrics.Tests
             Assert.False(copy.HasNumLogicalProcessors);
 
             copy.ClearNumCores();
+            Assert.Equal(new Hw.Cpu(), copy);
+            Assert.Equal(new Hw.Cpu().GetHashCode(), copy.GetHashCode());
             copy.ClearCpuManufacturer();
             Assert.False(copy.HasNumCores);
             Assert.False(copy.HasCpuManufacturer);
@@ -54,6 +56,8 @@ namespace Metrics.Tests
             Assert.Equal("Acme", target.Motherboard.Manufacturer);
             Assert.Equal("B550", target.Motherboard.Product);
             Assert.Equal(2, target.Cpus.Count);
+            target.MergeFrom(target);
+            Assert.Equal(4, target.Cpus.Count);
 
             var state = new GlobalState { EmulatorRefreshRate = 60, OnboardedAccounts = 1 };
             state.MergeFrom(new GlobalState { EmulatorRefreshRate = 0 });
@@ -101,13 +105,14 @@ namespace Metrics.Tests
         }
 
         [Fact]
-        public void NullStringAndTruncatedBytesAreRefused()
+        public void NullStringInvalidUtf8AndTruncatedBytesAreRefused()
         {
             Assert.Throws<ArgumentNullException>(() => new Hw.Cpu().CpuManufacturer = null);
             Assert.Throws<ArgumentNullException>(() => new NaviSessionDetails { WindowTitle = null });
 
             byte[] bytes = RecordJobTests.HardwareReport().ToByteArray();
             Assert.Throws<InvalidDataException>(() => HwDetails.Parser.ParseFrom(bytes[..^1]));
+            Assert.Throws<InvalidDataException>(() => Hw.Cpu.Parser.ParseFrom(new byte[] { 0x1A, 0x02, 0xFF, 0x41 }));
         }
     }
 }

@@ -85,7 +85,7 @@ namespace Google.Protobuf.Collections
         public void Add(IEnumerable<T> values)
         {
             ProtoPreconditions.CheckNotNull(values, nameof(values));
-            foreach (T item in values)
+            foreach (T item in values.ToList())
             {
                 Add(item);
             }
