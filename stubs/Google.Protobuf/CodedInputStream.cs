@@ -151,7 +151,7 @@ namespace Google.Protobuf
             return raw;
         }
 
-        private void SkipField(uint tag)
+        internal void SkipField(uint tag)
         {
             switch (tag & 7)
             {

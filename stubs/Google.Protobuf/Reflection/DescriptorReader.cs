@@ -17,7 +17,7 @@ namespace Google.Protobuf.Reflection
             {
                 if (!handle((int) (tag >> 3)))
                 {
-                    input.ReadRawField();
+                    input.SkipField(tag);
                 }
             }
         }
