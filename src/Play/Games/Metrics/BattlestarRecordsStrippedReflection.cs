@@ -4,8 +4,6 @@
 using pb = global::Google.Protobuf;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-#region Messages
-#region Messages
 namespace Google.Play.Games.Metrics {
 
   /// <summary>Holder for reflection information generated from the records proto file</summary>
@@ -562,9 +560,5 @@ namespace Google.Play.Games.Metrics {
 		#endregion
 	}
 }
-
-#endregion
-
-#endregion
 
 #endregion Designer generated code
